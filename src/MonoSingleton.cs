@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T>
+{
+    public static T Instance;
+
+    public void Awake() => Instance = (T)this;
+}
