@@ -14,10 +14,6 @@ public class UI_Object_Trophen_List_Item : MonoBehaviour
     public TMP_Text platz;
     public TMP_Text count;
 
-    public UI_Object_Trophen_List_Item()
-    {
-    }
-
     public  void ini(Object_Player_Trophen_Leaderboard player )
     {
         name.text = player.name;
