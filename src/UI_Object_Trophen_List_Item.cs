@@ -32,14 +32,14 @@ public class UI_Object_Trophen_List_Item : MonoBehaviour
             platz.text = "Not Ranked";
         }
         count.text = "x" + player.count;
-        crown.sprite = MonoSingleton<GameDataService>.Instance.getMiscImage(s);
+        crown.sprite = GameDataService.Instance.getMiscImage(s);
 
         // Clear old listeners first, so a reused row opens only this player's profile instead of
         // stacking handlers from earlier calls.
         button.FUNCTIONEVENTS.RemoveAllListeners();
         button.FUNCTIONEVENTS.AddListener(delegate ()
            {
-               MonoSingleton<UserViewService>.Instance.showUser(player.playerid);
+               UserViewService.Instance.showUser(player.playerid);
            });
     }
 }
